@@ -9,8 +9,7 @@ namespace ApiTestProfiles
 			// Stored at project scope so the switch to Jane outlasts this test and applies to
 			// later tests; the check below then always takes the Jane branch.
 			base.Context.SetValue("profileName","Jane",SetValueScope.Project);
-			string text = Context.GetValue("profileName").ToString();
-			if (text == "Jane")
+			if (Context.GetValue("profileName").ToString() == "Jane")
 			{
 				base.Context.SetValue("username","Jane");
 				base.Context.SetValue("password","JanesPass");

@@ -6,8 +6,7 @@ namespace ApiTestProfiles
 		public void TestMethod()
 		{
 			// ToString throws if profileName was never set, since GetValue then yields no object.
-			string text = Context.GetValue("profileName").ToString();
-			if (text == "Jane")
+			if (Context.GetValue("profileName").ToString() == "Jane")
 			{
 				base.Context.SetValue("username","Jane");
 				base.Context.SetValue("password","JanesPass");
